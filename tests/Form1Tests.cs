@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -140,6 +141,42 @@ namespace AWK_Run.Tests
                 catch (IOException) { return false; }
                 catch (UnauthorizedAccessException) { return false; }
             });
+        }
+
+        [Fact]
+        public void EditorTypedIsKeptForTheNextStart()
+        {
+            Open();
+            TextBox editor = Get<TextBox>("txtSrcEditor");
+            editor.Text = "/usr/bin/typed-editor";
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(editor, new object[] { new KeyEventArgs(Keys.R) });
+            Open();
+            Assert.Equal("/usr/bin/typed-editor", Get<TextBox>("txtSrcEditor").Text);
+        }
+
+        [Fact]
+        public void EditOpensTheFileInTheEditorSetAndNothingWithoutAPath()
+        {
+            Open();
+            string record = Path.Combine(folder, "edited");
+            string editor = Write("editor", "#!/bin/sh\necho \"$1\" >> '" + record + "'\n");
+            Process.Start("chmod", "+x " + editor).WaitForExit();
+            Get<TextBox>("txtSrcEditor").Text = editor;
+            string script = Get<TextBox>("txtSrcAWK").Text = Write("script.awk", "{ print }");
+            Click("btnEdtTXT");
+            Click("btnEdtAWK");
+            Assert.True(Pump(() => File.Exists(record)));
+            Thread.Sleep(500);
+            Assert.Equal(script + "\n", File.ReadAllText(record));
+        }
+
+        [Fact]
+        public void ClearEmptiesTheOutput()
+        {
+            Open();
+            Get<TextBox>("txtsaida").Text = "3 6";
+            Click("btnCls");
+            Assert.Equal("", Get<TextBox>("txtsaida").Text);
         }
     }
 }
