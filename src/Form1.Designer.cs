@@ -8,6 +8,7 @@ namespace AWK_Run
     using System.Security;
     using System.Text;
     using System.Threading;
+    using System.Threading.Tasks;
     using System.Windows.Forms;
 
     using Microsoft.Win32;
@@ -89,7 +90,7 @@ namespace AWK_Run
             }
             catch (Exception erro)
             { MessageBox.Show("Ocorreu um erro: " + erro.Message, "AWK Run", MessageBoxButtons.OK, MessageBoxIcon.Error); }
-            regkey.Close();
+            finally { regkey.Close(); }
             return string.Empty;
         }
 
@@ -106,6 +107,7 @@ namespace AWK_Run
             cmdcod.StartInfo.CreateNoWindow = true;
             cmdcod.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             cmdcod.Start();
+            Task<string> erro = cmdcod.StandardError.ReadToEndAsync();
             StreamReader srout = cmdcod.StandardOutput;
             retCMD = srout.ReadToEnd();
             if (!string.IsNullOrEmpty(retCMD))
@@ -113,7 +115,7 @@ namespace AWK_Run
             else
             {
                 srout = cmdcod.StandardError;
-                retCMD = srout.ReadToEnd();
+                retCMD = erro.Result;
             }
             pnlLoadVisible = false;
             if (!cmdcod.HasExited) { cmdcod.Kill(); }
@@ -235,6 +237,7 @@ namespace AWK_Run
             
             string _AWKfile = System.IO.Path.Combine(Path.GetTempPath(), Path.GetFileName(txtSrcAWK.Text));
             string _TXTfile = System.IO.Path.Combine(Path.GetTempPath(), Path.GetFileName(txtSrcTXT.Text));
+            if (string.Equals(_AWKfile, _TXTfile, StringComparison.OrdinalIgnoreCase)) { _AWKfile += ".awk"; }
             string _AWKexec = Path.Combine(Path.GetTempPath(), "awk.exe");
 
             File.Delete(_AWKexec); File.Delete(_AWKfile); File.Delete(_TXTfile);
@@ -248,6 +251,7 @@ namespace AWK_Run
             
             commandCmd = _AWKexec + " -f " + "\"" + _AWKfile + "\"" + " " + "\"" + _TXTfile + "\"";
             pnlLoadVisible = true;
+            btnRun.Enabled = false;
             _cmdexec = new Thread(new ThreadStart(CmdProcess));
             _cmdexec.Start();
         }
@@ -259,8 +263,7 @@ namespace AWK_Run
 
         private void btnCancelar_Click(object sender, EventArgs e)
         {
-            cmdcod.CloseMainWindow();
-            cmdcod.Kill();
+            if (!cmdcod.HasExited) { cmdcod.CloseMainWindow(); cmdcod.Kill(); }
             cmdcod.Close();
             _cmdexec.Abort();
             try
@@ -276,6 +279,7 @@ namespace AWK_Run
         private void timerLoad_Tick(object sender, EventArgs e)
         {
             pnlLoad.Visible = _load;
+            btnRun.Enabled = !_load;
             if (!string.IsNullOrEmpty(retCMD))
             {
                 txtsaida.Text = retCMD;

@@ -129,6 +129,7 @@ namespace AWK_Run.Tests
             Get<TextBox>("txtSrcTXT").Text = Write("input.txt", "a\n");
             Click("btnRun");
             Assert.True(Pump(() => Get<Panel>("pnlLoad").Visible && AwkRunning(script)));
+            Click("btnRun"); // a second click while it runs starts no second run, which Cancel would leave running
             Click("btnCancelar");
             Assert.True(Pump(() => !Get<Panel>("pnlLoad").Visible && !AwkRunning(script)));
         }
